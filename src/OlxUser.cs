@@ -1,0 +1,10 @@
+/*
+ * Wraps an OlxUserData instance under a single data property.
+ */
+namespace Obsalin
+{
+    public class OlxUser
+    {
+        public OlxUserData data { get; set; }
+    }
+}
