@@ -1,0 +1,9 @@
+/*
+ * One target that a run works through; AppSession keeps these in Targets.
+ */
+namespace Obsalin
+{
+    public class LeadTarget
+    {
+    }
+}
