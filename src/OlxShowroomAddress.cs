@@ -3,7 +3,6 @@
  * fields, with nothing parsed, validated or combined; OlxUserData refers to one of these.
  */
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace Obsalin;
 
@@ -40,12 +39,10 @@ public class OlxShowroomAddress
     /// </summary>
     public string Pincode
     {
-        [CompilerGenerated]
         get
         {
             return _pincode;
         }
-        [CompilerGenerated]
         set
         {
             _pincode = value;
@@ -54,12 +51,10 @@ public class OlxShowroomAddress
 
     public string addressLine1
     {
-        [CompilerGenerated]
         get
         {
             return _addressLine1;
         }
-        [CompilerGenerated]
         set
         {
             _addressLine1 = value;
@@ -68,12 +63,10 @@ public class OlxShowroomAddress
 
     public string addressLine2
     {
-        [CompilerGenerated]
         get
         {
             return _addressLine2;
         }
-        [CompilerGenerated]
         set
         {
             _addressLine2 = value;
@@ -82,12 +75,10 @@ public class OlxShowroomAddress
 
     public string locality
     {
-        [CompilerGenerated]
         get
         {
             return _locality;
         }
-        [CompilerGenerated]
         set
         {
             _locality = value;
@@ -96,12 +87,10 @@ public class OlxShowroomAddress
 
     public string city
     {
-        [CompilerGenerated]
         get
         {
             return _city;
         }
-        [CompilerGenerated]
         set
         {
             _city = value;
@@ -110,12 +99,10 @@ public class OlxShowroomAddress
 
     public string state
     {
-        [CompilerGenerated]
         get
         {
             return _state;
         }
-        [CompilerGenerated]
         set
         {
             _state = value;
@@ -129,12 +116,10 @@ public class OlxShowroomAddress
     /// </summary>
     public string latitude
     {
-        [CompilerGenerated]
         get
         {
             return _latitude;
         }
-        [CompilerGenerated]
         set
         {
             _latitude = value;
@@ -143,12 +128,10 @@ public class OlxShowroomAddress
 
     public string longitude
     {
-        [CompilerGenerated]
         get
         {
             return _longitude;
         }
-        [CompilerGenerated]
         set
         {
             _longitude = value;

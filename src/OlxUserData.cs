@@ -6,7 +6,6 @@
  * The images and showroom address are separate types held by reference.
  */
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace Obsalin;
 
@@ -72,12 +71,10 @@ public class OlxUserData
 
     public string about
     {
-        [CompilerGenerated]
         get
         {
             return _about;
         }
-        [CompilerGenerated]
         set
         {
             _about = value;
@@ -86,12 +83,10 @@ public class OlxUserData
 
     public bool anonymous
     {
-        [CompilerGenerated]
         get
         {
             return _anonymous;
         }
-        [CompilerGenerated]
         set
         {
             _anonymous = value;
@@ -100,12 +95,10 @@ public class OlxUserData
 
     public bool has_phone
     {
-        [CompilerGenerated]
         get
         {
             return _hasPhone;
         }
-        [CompilerGenerated]
         set
         {
             _hasPhone = value;
@@ -114,12 +107,10 @@ public class OlxUserData
 
     public int id
     {
-        [CompilerGenerated]
         get
         {
             return _id;
         }
-        [CompilerGenerated]
         set
         {
             _id = value;
@@ -132,12 +123,10 @@ public class OlxUserData
     /// </summary>
     public OlxUserImages[] images
     {
-        [CompilerGenerated]
         get
         {
             return _images;
         }
-        [CompilerGenerated]
         set
         {
             _images = value;
@@ -146,12 +135,10 @@ public class OlxUserData
 
     public bool is_banned
     {
-        [CompilerGenerated]
         get
         {
             return _isBanned;
         }
-        [CompilerGenerated]
         set
         {
             _isBanned = value;
@@ -160,12 +147,10 @@ public class OlxUserData
 
     public bool is_business
     {
-        [CompilerGenerated]
         get
         {
             return _isBusiness;
         }
-        [CompilerGenerated]
         set
         {
             _isBusiness = value;
@@ -178,12 +163,10 @@ public class OlxUserData
     /// </summary>
     public bool is_phone_visible
     {
-        [CompilerGenerated]
         get
         {
             return _isPhoneVisible;
         }
-        [CompilerGenerated]
         set
         {
             _isPhoneVisible = value;
@@ -192,12 +175,10 @@ public class OlxUserData
 
     public string lang
     {
-        [CompilerGenerated]
         get
         {
             return _lang;
         }
-        [CompilerGenerated]
         set
         {
             _lang = value;
@@ -210,12 +191,10 @@ public class OlxUserData
     /// </summary>
     public object locations
     {
-        [CompilerGenerated]
         get
         {
             return _locations;
         }
-        [CompilerGenerated]
         set
         {
             _locations = value;
@@ -224,12 +203,10 @@ public class OlxUserData
 
     public string name
     {
-        [CompilerGenerated]
         get
         {
             return _name;
         }
-        [CompilerGenerated]
         set
         {
             _name = value;
@@ -238,12 +215,10 @@ public class OlxUserData
 
     public bool name_provided
     {
-        [CompilerGenerated]
         get
         {
             return _nameProvided;
         }
-        [CompilerGenerated]
         set
         {
             _nameProvided = value;
@@ -252,12 +227,10 @@ public class OlxUserData
 
     public string phone
     {
-        [CompilerGenerated]
         get
         {
             return _phone;
         }
-        [CompilerGenerated]
         set
         {
             _phone = value;
@@ -269,12 +242,10 @@ public class OlxUserData
     /// </summary>
     public OlxShowroomAddress showroom_address
     {
-        [CompilerGenerated]
         get
         {
             return _showroomAddress;
         }
-        [CompilerGenerated]
         set
         {
             _showroomAddress = value;
@@ -287,12 +258,10 @@ public class OlxUserData
     /// </summary>
     public string verification_status
     {
-        [CompilerGenerated]
         get
         {
             return _verificationStatus;
         }
-        [CompilerGenerated]
         set
         {
             _verificationStatus = value;

@@ -3,7 +3,6 @@
  * validation or derived values; OlxUserData keeps an array of these.
  */
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 
 namespace Obsalin;
 
@@ -26,12 +25,10 @@ public class OlxUserImages
 
     public string external_id
     {
-        [CompilerGenerated]
         get
         {
             return _externalId;
         }
-        [CompilerGenerated]
         set
         {
             _externalId = value;
@@ -44,12 +41,10 @@ public class OlxUserImages
     /// </summary>
     public int height
     {
-        [CompilerGenerated]
         get
         {
             return _height;
         }
-        [CompilerGenerated]
         set
         {
             _height = value;
@@ -58,12 +53,10 @@ public class OlxUserImages
 
     public long id
     {
-        [CompilerGenerated]
         get
         {
             return _id;
         }
-        [CompilerGenerated]
         set
         {
             _id = value;
@@ -72,12 +65,10 @@ public class OlxUserImages
 
     public string url
     {
-        [CompilerGenerated]
         get
         {
             return _url;
         }
-        [CompilerGenerated]
         set
         {
             _url = value;
