@@ -3,7 +3,7 @@ using System.Diagnostics;
 namespace Obsalin
 {
 	/// <summary>
-	/// 应用设置类。
+	/// The settings of a run.
 	/// </summary>
 	public class AppSettings
 	{
